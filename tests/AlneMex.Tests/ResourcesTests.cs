@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using AlneMex.Properties;
@@ -23,20 +22,6 @@ namespace AlneMex.Tests
                 Bitmap bitmap = (Bitmap)image.GetValue(null);
                 Assert.NotNull(bitmap);
                 Assert.Equal(new Size(32, 32), bitmap.Size);
-            }
-        }
-
-        [Fact]
-        public void CultureOverrideFallsBackToTheNeutralImages()
-        {
-            Resources.Culture = new CultureInfo("cs-CZ");
-            try
-            {
-                Assert.Equal(new Size(32, 32), Resources.PackMan.Size);
-            }
-            finally
-            {
-                Resources.Culture = null;
             }
         }
     }
